@@ -42,6 +42,16 @@ public class Moves : MonoBehaviour
 		}
 	}
 
+	//アイテム選択 (the inventory icon Item N passes N): flag[10+N] and WakuN on, the other nine off
+	public void ItemSelect(int no)
+	{
+		GameObject[] waku = { Waku1, Waku2, Waku3, Waku4, Waku5, Waku6, Waku7, Waku8, Waku9, Waku10 };
+		for (int i = 1; i <= 10; i++) {
+			FlagManager.Instance.flags [10 + i] = i == no;
+			waku [i - 1].SetActive (i == no);
+		}
+	}
+
 	// -------------------------------------------------------------
 	//  イベント
 	// -------------------------------------------------------------
