@@ -19,6 +19,9 @@ public abstract class PlayerTest : IDisposable
         Environment.SetEnvironmentVariable("LANG", "en_US.UTF-8");
         Engine.reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Console.SetOut(output);
+        // As in a new process, no banner has been made yet.
+        AdmobHeader.bannerView = null;
+        AdmobFooter.bannerView = null;
         Player.Launch();
     }
 
