@@ -114,24 +114,25 @@ namespace UnityEngine
 
         public static void LoadAtEndOfFrame(string scene)
         {
-            if (!scenes.ContainsKey(scene))
-            {
-                throw new ArgumentException("Scene '" + scene + "' is not in the scene table");
-            }
+            Scene(scene);
             nextScene = scene;
         }
 
         // Removes every object that DontDestroyOnLoad did not keep, then builds the scene.
         public static void Load(string scene)
         {
-            LoadAtEndOfFrame(scene);
-            nextScene = null;
+            Action build = Scene(scene);
             foreach (var o in objects.Where(o => !kept.Contains(o)).ToList())
             {
                 Remove(o);
             }
             Print("scene " + scene + " loaded");
-            Build(scenes[scene]);
+            Build(build);
+        }
+
+        static Action Scene(string scene)
+        {
+            return scenes.TryGetValue(scene, out var build) ? build : throw new ArgumentException("Scene '" + scene + "' is not in the scene table");
         }
 
         // Runs Awake on the components that the build adds once the build has set their fields.
