@@ -228,18 +228,26 @@ namespace UnityEngine
         static string FilePath => Environment.GetEnvironmentVariable("PLAYERPREFS_FILE")
             ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".playerprefs");
 
+        static string readPath;
+        static Dictionary<string, int> values;
+
+        // Reads the file once for each file named, then keeps its values.
         static Dictionary<string, int> Read()
         {
-            return File.Exists(FilePath)
-                ? File.ReadLines(FilePath).Select(l => l.Split('=')).ToDictionary(p => p[0], p => int.Parse(p[1]))
-                : new Dictionary<string, int>();
+            if (readPath != FilePath)
+            {
+                readPath = FilePath;
+                values = File.Exists(readPath)
+                    ? File.ReadLines(readPath).Select(l => l.Split('=')).ToDictionary(p => p[0], p => int.Parse(p[1]))
+                    : new Dictionary<string, int>();
+            }
+            return values;
         }
 
         public static void SetInt(string key, int value)
         {
-            var values = Read();
-            values[key] = value;
-            File.WriteAllLines(FilePath, values.Select(p => p.Key + "=" + p.Value));
+            Read()[key] = value;
+            File.WriteAllLines(readPath, values.Select(p => p.Key + "=" + p.Value));
         }
 
         public static int GetInt(string key)
