@@ -1,7 +1,7 @@
 /*
  * Blinks the Image on the object named "on1" once per interval while flags[0] marks the device as
- * offline. nextTime advances only when a toggle happens, so after a long online spell it trails
- * Time.time and flips on consecutive frames until it catches up.
+ * offline. Each toggle sets nextTime one interval from now, so going offline after a long online
+ * spell flips at once and then once per interval.
  */
 using UnityEngine;
 using UnityEngine.UI;
@@ -26,7 +26,7 @@ public class NowNetwork : MonoBehaviour
         if (Time.time > nextTime && SingletonMonoBehaviour<FlagManager>.Instance.flags[0]==true)
         {
             GameObject.Find("on1").GetComponent<Image>().enabled = !GameObject.Find("on1").GetComponent<Image>().enabled;
-            nextTime += interval;
+            nextTime = Time.time + interval;
 
         }
     }

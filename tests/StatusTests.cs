@@ -34,8 +34,10 @@ public class StatusTests : PlayerTest
     public void On1BlinksOnceASecondWhileOfflineAndStopsOnline()
     {
         NewGame();
-        Run("offline", "wait 10");
+        Run("wait 30");
 
+        // After a long spell online: one flip at once, then one a second.
+        Assert.Equal(4, Regex.Matches(Run("offline", "wait 3"), "on1 (shown|hidden)\n").Count);
         Assert.Equal(4, Regex.Matches(Run("wait 4"), "on1 (shown|hidden)\n").Count);
 
         string printed = Run("online", "wait 3");
