@@ -1,9 +1,12 @@
 /*
  * The scene table: no scene files exist, so this lists each scene's objects and fills the fields
  * that Unity's inspector would set. A GameObject, Transform, AudioSource, Image, Text or Slider
- * field (or array element) gets the scene's object of that name ("field[i]" for an element), made
- * with an Image the first time it is asked for; Sprite and AudioClip fields get blank placeholders
- * named the same way; an empty string field gets its own name; numbers keep the scripts' defaults.
+ * field (or array element) gets the object of that name ("field[i]" for an element): the one the
+ * table names itself (the two panels, the Waku and Item frames, each script's own object), else one
+ * that this script alone holds, so two scripts' fields that only share a name get two objects. Each
+ * is made with an Image the first time it is asked for; Sprite and AudioClip fields get blank
+ * placeholders named the same way; an empty string field gets its own name; numbers keep the
+ * scripts' defaults.
  */
 using System;
 using System.Collections.Generic;
@@ -20,6 +23,9 @@ public static class Scenes
         Scene("title", () => Place(typeof(MovesTitle), typeof(AdmobHeader), typeof(AdmobFooter)));
         Scene("room1", () =>
         {
+            // The panels that every room script moves are one object each.
+            Named("PanelRooms");
+            Named("PanelItems");
             // The selection frames and inventory icons are hidden until the game shows them.
             for (int i = 1; i <= 10; i++)
             {
@@ -75,11 +81,13 @@ public static class Scenes
         }
     }
 
-    static GameObject Named(string name)
+    // The scene's object of that name, else the one that the owner (a script's name and a dot) holds.
+    static GameObject Named(string name, string owner = "")
     {
-        if (!made.TryGetValue(name, out var o))
+        string key = made.ContainsKey(name) ? name : owner + name;
+        if (!made.TryGetValue(key, out var o))
         {
-            made[name] = o = new GameObject(name);
+            made[key] = o = new GameObject(name);
             o.AddComponent<Image>();
         }
         return o;
@@ -87,13 +95,14 @@ public static class Scenes
 
     static void Fill(Component script)
     {
+        string owner = script.GetType().Name + ".";
         foreach (var field in script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
         {
             if (field.GetValue(script) is Array array)
             {
                 for (int i = 0; i < array.Length; i++)
                 {
-                    array.SetValue(Value(field.FieldType.GetElementType(), field.Name + "[" + i + "]") ?? array.GetValue(i), i);
+                    array.SetValue(Value(field.FieldType.GetElementType(), field.Name + "[" + i + "]", owner) ?? array.GetValue(i), i);
                 }
             }
             else if (field.FieldType == typeof(string))
@@ -105,12 +114,12 @@ public static class Scenes
             }
             else
             {
-                field.SetValue(script, Value(field.FieldType, field.Name) ?? field.GetValue(script));
+                field.SetValue(script, Value(field.FieldType, field.Name, owner) ?? field.GetValue(script));
             }
         }
     }
 
-    static object Value(Type type, string name)
+    static object Value(Type type, string name, string owner)
     {
         if (type == typeof(Sprite) || type == typeof(AudioClip))
         {
@@ -120,15 +129,15 @@ public static class Scenes
         }
         if (type == typeof(GameObject))
         {
-            return Named(name);
+            return Named(name, owner);
         }
         if (typeof(Transform).IsAssignableFrom(type))
         {
-            return Named(name).transform;
+            return Named(name, owner).transform;
         }
         if (type == typeof(AudioSource) || type == typeof(Image) || type == typeof(Text) || type == typeof(Slider))
         {
-            return Named(name).GetComponent(type) ?? Named(name).AddComponent(type);
+            return Named(name, owner).GetComponent(type) ?? Named(name, owner).AddComponent(type);
         }
         return null;
     }

@@ -65,4 +65,13 @@ public class SequenceTests : PlayerTest
         Assert.Equal("Box3 hidden\n", Run("wait 3"));
         Assert.Matches("^banner Top hidden\nbanner Bottom hidden\nFadeImage shown\n(.|\n)*scene ending1 loaded\n", Run("wait 3"));
     }
+
+    [Fact]
+    public void Amime1HidesItsOwnBoxesAfterAmime4HasHiddenTheirs()
+    {
+        Flags[123] = true;
+        Run("press No59Amime4 Amime1", "wait 5", "press Moves Item1get2no59", "press Moves Item1get3no59", "press Moves ItemSelect 1");
+
+        Assert.Contains("Box1 hidden\nBox2 hidden\nBox3 hidden\n", Run("press No59Amime1 Amime1", "wait 9.1"));
+    }
 }
