@@ -343,7 +343,7 @@ public class Moves : MonoBehaviour
 		}
 		else if (FlagManager.Instance.flags[92] == true && FlagManager.Instance.flags[125] == false && FlagManager.Instance.flags[107] == false)
 		{
-			STAGE102 ();
+			STAGE101 ();
 		}
 		else if (FlagManager.Instance.flags[92] == false && FlagManager.Instance.flags[125] == false && FlagManager.Instance.flags[107] == false)
 		{

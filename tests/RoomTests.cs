@@ -15,6 +15,9 @@ public class RoomTests : PlayerTest
         Assert.Equal(-5000, X("PanelRooms"));
         Run("press Moves Item9get1no59", "press Moves STAGE001", "press Moves Idou02no59");
         Assert.Equal(-7500, X("PanelRooms"));
+        Flags[92] = true;
+        Run("press Moves Idou20no59");
+        Assert.Equal(-250000, X("PanelRooms"));
         Run("press Moves STAGE125");
         Assert.Equal(-310000, X("PanelRooms"));
     }
