@@ -1,6 +1,6 @@
 using Xunit;
 
-// Jobs 12 and 13: the endings and the ending screen.
+// The endings and the ending screen.
 public class EndingTests : PlayerTest
 {
     public EndingTests()

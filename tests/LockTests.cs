@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-// Job 10: the number locks.
+// The number locks.
 public class LockTests : PlayerTest
 {
     public LockTests()

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// The five classes the first commit lacked, each doing its job through the title's new game.
+// The kept managers and the banners, each doing its work through the title's new game.
 public class ManagerTests : PlayerTest
 {
     [Fact]

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Jobs 5, 7, 8 and 9: moving between rooms, picking up, using and inspecting items.
+// Moving between rooms, picking up, using and inspecting items.
 public class RoomTests : PlayerTest
 {
     public RoomTests()

@@ -2,7 +2,7 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
-// Jobs 3 and 4: save, and continue in a new run of the player.
+// Save, and continue in a new run of the player.
 public class SaveTests : PlayerTest
 {
     public SaveTests()

@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-// Job 6: selecting an inventory item, which every use and close-up needs.
+// Selecting an inventory item, which every use and close-up needs.
 public class SelectionTests : PlayerTest
 {
     public SelectionTests()

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 11: the scripted sequences.
+// The scripted sequences.
 public class SequenceTests : PlayerTest
 {
     public SequenceTests()

@@ -2,7 +2,7 @@ using System;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Jobs 1 and 18 to 22: launch, the offline warning, date, localized text, loading cover and reward video.
+// Launch, the offline warning, date, localized text, loading cover and reward video.
 public class StatusTests : PlayerTest
 {
     [Fact]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 14 to 17 in the room: windows, the back-to-title dialog, music and sound buttons.
+// In the room: windows, the back-to-title dialog, music and sound buttons.
 public class WindowTests : PlayerTest
 {
     public WindowTests()
