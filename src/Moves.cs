@@ -33,12 +33,12 @@ public class Moves : MonoBehaviour
 	//データのセーブ
 	public void Save(){
 		// ローカル変数を定義
-		int nullSave;
+		int i;
 
 		// 全Flag情報を保存する
-		for (nullSave = 0; nullSave < FlagManager.Instance.flags.Length; ++nullSave) {
-			string FlagName = string.Format("flag{0:D3}", nullSave);
-            PlayerPrefs.SetInt (FlagName, FlagManager.Instance.flags [nullSave] == true ? 1 : 0);
+		for (i = 0; i < FlagManager.Instance.flags.Length; ++i) {
+			string FlagName = string.Format("flag{0:D3}", i);
+            PlayerPrefs.SetInt (FlagName, FlagManager.Instance.flags [i] == true ? 1 : 0);
 		}
 	}
 
