@@ -76,7 +76,7 @@ public class MovesTitle : MonoBehaviour
             string key = string.Format("flag{0:D3}", i);
             // PlayerPrefs.GetInt returns 0 for a key that was never saved, so such flags load as
             // false; index 7 reads "flag007", the key Save writes.
-            SingletonMonoBehaviour<FlagManager>.Instance.flags[i] = PlayerPrefs.GetInt(key) == 0 ? false : true;
+            SingletonMonoBehaviour<FlagManager>.Instance.flags[i] = PlayerPrefs.GetInt(key) != 0;
 
         }
 
