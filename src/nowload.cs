@@ -21,8 +21,8 @@ public class nowload : MonoBehaviour
     void Update()
     {
         time += Time.deltaTime;
-        if (time > (Del_time))
-            loadingImg.gameObject.SetActive(false);
+        if (time > Del_time)
+            loadingImg.SetActive(false);
     }
 
    
